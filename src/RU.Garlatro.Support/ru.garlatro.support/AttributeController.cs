@@ -1,0 +1,74 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace RU.Garlatro.Support {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='ru.garlatro.support']/class[@name='AttributeController']"
+	[global::Android.Runtime.Register ("ru/garlatro/support/AttributeController", DoNotGenerateAcw=true)]
+	public class AttributeController : global::Java.Lang.Object {
+		internal static readonly JniPeerMembers _members = new XAPeerMembers ("ru/garlatro/support/AttributeController", typeof (AttributeController));
+
+		internal static IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected AttributeController (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		[global::Android.Runtime.Register (".ctor", "(Landroid/view/View;Landroid/util/AttributeSet;)V", "")]
+		public unsafe AttributeController (global::Android.Views.View view, global::Android.Util.IAttributeSet attrs) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			const string __id = "(Landroid/view/View;Landroid/util/AttributeSet;)V";
+			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+			__args [0] = new JniArgumentValue (view == null ? IntPtr.Zero : ((global::Java.Lang.Object) view).Handle);
+			__args [1] = new JniArgumentValue (attrs == null ? IntPtr.Zero : ((global::Java.Lang.Object) attrs).Handle);
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
+			GC.KeepAlive (view);
+			GC.KeepAlive (attrs);
+		}
+
+		static Delegate cb_getBadge;
+#pragma warning disable 0169
+		static Delegate GetGetBadgeHandler ()
+		{
+			if (cb_getBadge == null)
+				cb_getBadge = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetBadge);
+			return cb_getBadge;
+		}
+
+		static IntPtr n_GetBadge (IntPtr jnienv, IntPtr native__this)
+		{
+			return JNIEnv.ToLocalJniHandle( global::Java.Lang.Object.GetObject<global::RU.Garlatro.Support.AttributeController> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).Badge);
+		}
+#pragma warning restore 0169
+
+		public virtual unsafe global::RU.Garlatro.Support.Models.Badge Badge {
+			[global::Android.Runtime.Register ("getBadge", "()Lru/garlatro/support/model/Badge;", "GetGetBadgeHandler")]
+			get {
+				const string __id = "getBadge.()Lru/garlatro/support/model/Badge;";
+				return global::Java.Lang.Object.GetObject<global::RU.Garlatro.Support.Models.Badge> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+	}
+}
