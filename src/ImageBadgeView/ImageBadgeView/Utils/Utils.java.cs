@@ -39,7 +39,7 @@ namespace RU.Garlatro.Support.Utils
 		}
 
 		[Register(".ctor", "()V", "")]
-		public DensityUtils() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe DensityUtils() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 			{

@@ -720,13 +720,13 @@ namespace RU.Garlatro.Support.Models {
 		static IntPtr n_SetPosition_I (IntPtr jnienv, IntPtr native__this, int native_position)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::RU.Garlatro.Support.Models.Badge> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			var position = (global::RU.Garlatro.Support.Models.BadgePositions) native_position;
+			var position = (global::RU.Garlatro.Support.BadgePositions) native_position;
 			return JNIEnv.ToLocalJniHandle (__this.SetPosition (position));
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='ru.garlatro.support.model']/class[@name='Badge']/method[@name='setPosition' and count(parameter)=1 and parameter[1][@type='ru.garlatro.support.model.BadgePositions']]"
 		[Register ("setPosition", "(I)Lru/garlatro/support/model/Badge;", "GetSetPosition_IHandler")]
-		public virtual unsafe global::RU.Garlatro.Support.Models.Badge SetPosition ([global::Android.Runtime.GeneratedEnum] global::RU.Garlatro.Support.Models.BadgePositions position)
+		public virtual unsafe global::RU.Garlatro.Support.Models.Badge SetPosition ([global::Android.Runtime.GeneratedEnum] global::RU.Garlatro.Support.BadgePositions position)
 		{
 			const string __id = "setPosition.(I)Lru/garlatro/support/model/Badge;";
 			var __args = stackalloc JniArgumentValue [1];
@@ -1105,12 +1105,12 @@ namespace RU.Garlatro.Support.Models {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='ru.garlatro.support.model']/class[@name='Badge']/method[@name='getPosition' and count(parameter)=0]"
-		public virtual unsafe global::RU.Garlatro.Support.Models.BadgePositions Position {
+		public virtual unsafe global::RU.Garlatro.Support.BadgePositions Position {
 			[Register ("getPosition", "()I", "GetGetPositionHandler")]
 			get {
 				const string __id = "getPosition.()I";
 				try {
-					return (global::RU.Garlatro.Support.Models.BadgePositions) _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
+					return (global::RU.Garlatro.Support.BadgePositions) _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 				} finally {
 				}
 			}
