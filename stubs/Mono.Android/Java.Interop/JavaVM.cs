@@ -39,7 +39,7 @@ namespace Java.Interop {
 			return type == typeof (string) ? "java/lang/String" : type.FullName.Replace ('.', '/').Replace ('+', '$');
 		}
 
-		internal static string Descriptor (Type type)
+		static string Descriptor (Type type)
 		{
 			return type == typeof (void) ? "V" : type == typeof (int) ? "I" : type == typeof (float) ? "F" : type == typeof (bool) ? "Z" : "L" + JniName (type) + ";";
 		}
