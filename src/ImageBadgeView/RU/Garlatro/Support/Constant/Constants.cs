@@ -16,27 +16,27 @@ namespace RU.Garlatro.Support.Constant
 
         // Metadata.xml XPath field reference: path="/api/package[@name='ru.garlatro.support.constant']/class[@name='Constants']/field[@name='MAX_CIRCLE_NUMBER']"
         [Register("MAX_CIRCLE_NUMBER")]
-        public const int MaxCircleNumber = (int)9;
+        public const int MaxCircleNumber = 9;
 
         // Metadata.xml XPath field reference: path="/api/package[@name='ru.garlatro.support.constant']/class[@name='Constants']/field[@name='MAX_VALUE']"
         [Register("MAX_VALUE")]
-        public const int MaxValue = (int)99;
+        public const int MaxValue = 99;
 
         // Metadata.xml XPath field reference: path="/api/package[@name='ru.garlatro.support.constant']/class[@name='Constants']/field[@name='DEFAULT_SHOW_COUNTER']"
         [Register("DEFAULT_SHOW_COUNTER")]
-        public const bool DefaultShowCounter = (bool)true;
+        public const bool DefaultShowCounter = true;
 
         // Metadata.xml XPath field reference: path="/api/package[@name='ru.garlatro.support.constant']/class[@name='Constants']/field[@name='DEFAULT_ROUND']"
         [Register("DEFAULT_ROUND")]
-        public const bool DefaultRound = (bool)true;
+        public const bool DefaultRound = true;
 
         // Metadata.xml XPath field reference: path="/api/package[@name='ru.garlatro.support.constant']/class[@name='Constants']/field[@name='DEFAULT_VISIBLE']"
         [Register("DEFAULT_VISIBLE")]
-        public const bool DefaultVisible = (bool)false;
+        public const bool DefaultVisible = false;
 
         // Metadata.xml XPath field reference: path="/api/package[@name='ru.garlatro.support.constant']/class[@name='Constants']/field[@name='DEFAULT_FIXED_RADIUS']"
         [Register("DEFAULT_FIXED_RADIUS")]
-        public const bool DefaultFixedRadius = (bool)false;
+        public const bool DefaultFixedRadius = false;
 
         // Metadata.xml XPath field reference: path="/api/package[@name='ru.garlatro.support.constant']/class[@name='Constants']/field[@name='DEFAULT_FONT']"
         [Register("DEFAULT_FONT")]
@@ -54,19 +54,19 @@ namespace RU.Garlatro.Support.Constant
 
         // Metadata.xml XPath field reference: path="/api/package[@name='ru.garlatro.support.constant']/class[@name='Constants']/field[@name='DEFAULT_TEXT_SIZE']"
         [Register("DEFAULT_TEXT_SIZE")]
-        public const int DefaultTextSize = (int)12;
+        public const int DefaultTextSize = 12;
 
         // Metadata.xml XPath field reference: path="/api/package[@name='ru.garlatro.support.constant']/class[@name='Constants']/field[@name='DEFAULT_BADGE_PADDING']"
         [Register("DEFAULT_BADGE_PADDING")]
-        public const int DefaultBadgePadding = (int)0;
+        public const int DefaultBadgePadding = 0;
 
         // Metadata.xml XPath field reference: path="/api/package[@name='ru.garlatro.support.constant']/class[@name='Constants']/field[@name='DEFAULT_LIMIT']"
         [Register("DEFAULT_LIMIT")]
-        public const bool DefaultLimit = (bool)true;
+        public const bool DefaultLimit = true;
 
         // Metadata.xml XPath field reference: path="/api/package[@name='ru.garlatro.support.constant']/class[@name='Constants']/field[@name='DEFAULT_BADGE_OVAL']"
         [Register("DEFAULT_BADGE_OVAL")]
-        public const bool DefaultBadgeOval = (bool)false;
+        public const bool DefaultBadgeOval = false;
 
         // Metadata.xml XPath field reference: path="/api/package[@name='ru.garlatro.support.constant']/class[@name='Constants']/field[@name='DEFAULT_BADGE_COLOR']"
         [Register("DEFAULT_BADGE_COLOR")]
@@ -80,7 +80,7 @@ namespace RU.Garlatro.Support.Constant
 
         // Metadata.xml XPath field reference: path="/api/package[@name='ru.garlatro.support.constant']/class[@name='Constants']/field[@name='DEFAULT_FONT_STYLE']"
         [Register("DEFAULT_FONT_STYLE")]
-        public const int DefaultFontStyle = (int)0;
+        public const int DefaultFontStyle = 0;
         
         internal static new IntPtr class_ref
         {
@@ -122,8 +122,7 @@ namespace RU.Garlatro.Support.Constant
             try
             {
 
-                JniObjectReference o;
-                o = _members.InstanceMethods.StartCreateInstance("()V", GetType(), null);
+                JniObjectReference o = _members.InstanceMethods.StartCreateInstance("()V", GetType(), null);
                 SetHandle(o.Handle, JniHandleOwnership.TransferLocalRef);
                 _members.InstanceMethods.FinishCreateInstance("()V", this, null);
             }
