@@ -12,7 +12,7 @@ using static RU.Garlatro.Support.Tests.Host;
 
 namespace RU.Garlatro.Support.Tests {
 
-	// One test a job of shared/DESIGN.md, through the binding's C# API as an app calls it. The view is 100 x 100 px
+	// One test for each use of the library, through the binding's C# API as an app calls it. The view is 100 x 100 px
 	// on a device of density 2: the default 12 dp text is 24 px, its glyphs 12 px wide.
 	public class JobTests {
 		const string Red = "color=#FFFF0000";
