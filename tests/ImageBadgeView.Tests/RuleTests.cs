@@ -6,7 +6,7 @@ using static RU.Garlatro.Support.Tests.Host;
 
 namespace RU.Garlatro.Support.Tests {
 
-	// The rules that the jobs rest on, at their edges.
+	// The rules that the library's uses rest on, at their edges.
 	public class RuleTests {
 		[Fact]
 		public void TheMaxItselfShowsWithoutAPlus ()

@@ -14,7 +14,7 @@ namespace RU.Garlatro.Support.Tests {
 
 	// One test for each use of the library, through the binding's C# API as an app calls it. The view is 100 x 100 px
 	// on a device of density 2: the default 12 dp text is 24 px, its glyphs 12 px wide.
-	public class JobTests {
+	public class UseTests {
 		const string Red = "color=#FFFF0000";
 		const string White = "color=#FFFFFFFF";
 
